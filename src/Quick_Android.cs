@@ -108,14 +108,19 @@ public class Quick_Android : MonoBehaviour
     }
 
     /// <summary>
-    /// Nothing in this class assigns these handlers, so an exit result only fires whatever other
-    /// code has set here.
+    /// QuickExit sets these handlers as QuickLogin sets its own; "success" runs exitGame once.
     /// </summary>
     System.Action ExitResultSuccess;
     System.Action ExitResultFail;
-    public void QuickExit()
+    public void QuickExit(System.Action exitGame)
     {
         call("onExit");
+        ExitResultSuccess = exitGame;
+
+        ExitResultFail = () =>
+        {
+            Debug.Log("exitFail");
+        };
     }
     public void Quick_ExitResult(string result)
     {
@@ -225,8 +230,7 @@ public class Quick_Android : MonoBehaviour
     }
 
     /// <summary>
-    /// Load results only toggle readiness flags; NewsFeedList and Open are accepted but tracked
-    /// nowhere.
+    /// Load results only toggle readiness flags; NewsFeedList is accepted but tracked nowhere.
     /// </summary>
     public void LoadSuccess(string adName)
     {
@@ -245,6 +249,7 @@ public class Quick_Android : MonoBehaviour
                 StimulateReady = true;
                 break;
             case adOpen:
+                OpenReady = true;
                 break;
             default:
                 break;
@@ -268,6 +273,7 @@ public class Quick_Android : MonoBehaviour
                 StimulateReady = false;
                 break;
             case adOpen:
+                OpenReady = false;
                 break;
             default:
                 break;

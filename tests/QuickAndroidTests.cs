@@ -47,4 +47,81 @@ public class QuickAndroidTests
         Assert.Equal(new List<string> { "onLogout" }, activity.Calls);
         Assert.True(reLogin);
     }
+
+    [Fact]
+    public void ExitSuccessRunsTheExitActionOnceAndFailRunsNone()
+    {
+        int exited = 0;
+        quick.QuickExit(() => exited++);
+        Assert.Equal(new List<string> { "onExit" }, activity.Calls);
+        quick.Quick_ExitResult("fail");
+        Assert.Equal(0, exited);
+        quick.Quick_ExitResult("success");
+        quick.Quick_ExitResult("success");
+        Assert.Equal(1, exited);
+    }
+
+    [Fact]
+    public void InitStateChangesOnlyOnSuccessOrFail()
+    {
+        quick.Quick_InitState("success");
+        Assert.True(quick.initState);
+        quick.Quick_InitState("pending");
+        Assert.True(quick.initState);
+        quick.Quick_InitState("fail");
+        Assert.False(quick.initState);
+    }
+
+    [Fact]
+    public void LoadRequestsAndResultsSetAndClearTheReadyFlags()
+    {
+        quick.LoadAds();
+        quick.LoadAd("Banner");
+        Assert.Equal(new List<string> { "loadAds", "loadBanner" }, activity.Calls);
+
+        foreach (string ad in new[] { "Inter", "Banner", "Stimulate", "Open" })
+        {
+            quick.LoadFail(ad);
+        }
+        Assert.False(quick.InterReady || quick.BannerReady || quick.StimulateReady || quick.OpenReady);
+        foreach (string ad in new[] { "Inter", "Banner", "Stimulate", "Open" })
+        {
+            quick.LoadSuccess(ad);
+        }
+        Assert.True(quick.InterReady && quick.BannerReady && quick.StimulateReady && quick.OpenReady);
+    }
+
+    [Fact]
+    public void RewardRunsOnceOnStimulateSuccessAndFailuresDropIt()
+    {
+        quick.ShowAd("Stimulate");
+        quick.CloseAd("Banner");
+        Assert.Equal(new List<string> { "showStimulate", "closeBanner" }, activity.Calls);
+
+        int rewarded = 0;
+        quick.LoadSuccess("Stimulate");
+        quick.SetStimulateFunc(() => rewarded++);
+        quick.Close("Stimulate");
+        quick.ShowSuccess("Stimulate");
+        quick.ShowSuccess("Stimulate");
+        Assert.Equal(1, rewarded);
+        Assert.False(quick.StimulateReady);
+
+        quick.SetStimulateFunc(() => rewarded++);
+        quick.ShowFail("Stimulate");
+        quick.ShowSuccess("Stimulate");
+        quick.SetStimulateFunc(() => rewarded++);
+        quick.ShowSuccess("Inter");
+        quick.ShowSuccess("Stimulate");
+        Assert.Equal(1, rewarded);
+    }
+
+    [Fact]
+    public void OffAndroidRequestsAskNothing()
+    {
+        Application.platform = RuntimePlatform.OtherPlatform;
+        quick.QuickLogin(() => { });
+        quick.ShowAd("Inter");
+        Assert.Empty(activity.Calls);
+    }
 }
