@@ -79,12 +79,13 @@ public class QuickAndroidTests
         quick.LoadAd("Banner");
         Assert.Equal(new List<string> { "loadAds", "loadBanner" }, activity.Calls);
 
-        foreach (string ad in new[] { "Inter", "Banner", "Stimulate", "Open" })
+        string[] ads = { "Inter", "Banner", "Stimulate", "Open" };
+        foreach (string ad in ads)
         {
             quick.LoadFail(ad);
         }
         Assert.False(quick.InterReady || quick.BannerReady || quick.StimulateReady || quick.OpenReady);
-        foreach (string ad in new[] { "Inter", "Banner", "Stimulate", "Open" })
+        foreach (string ad in ads)
         {
             quick.LoadSuccess(ad);
         }
